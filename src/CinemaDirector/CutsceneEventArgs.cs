@@ -1,0 +1,8 @@
+using System;
+
+namespace CinemaDirector
+{
+    public class CutsceneEventArgs : EventArgs
+    {
+    }
+}
