@@ -38,12 +38,12 @@ namespace Example
 
         private static void OnShot(object sender, ShotEventArgs e)
         {
-            Console.WriteLine("  shot handler got " + (string)sender + " with " + e.GetType().Name);
+            Console.WriteLine("  shot handler got " + sender + " with " + e.GetType().Name);
         }
 
         private static void OnCutscene(object sender, CutsceneEventArgs e)
         {
-            Console.WriteLine("  cutscene handler got " + (string)sender + " with " + e.GetType().Name);
+            Console.WriteLine("  cutscene handler got " + sender + " with " + e.GetType().Name);
         }
     }
 }
